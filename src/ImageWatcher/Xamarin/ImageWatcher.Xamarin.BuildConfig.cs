@@ -1,5 +1,6 @@
 using System;
 using Android.Runtime;
+using Java.Interop;
 
 namespace ImageWatcher.Xamarin {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.github.caldavel.imagewatcher']/class[@name='BuildConfig']"

@@ -4,18 +4,19 @@ using Java.Interop;
 
 namespace Java.Interop {
 	/// <summary>
-	/// Maps JNI class names in the imagewatcher package to managed type names so the runtime can
+	/// Maps JNI class names in the imagewatcher packages to managed type names so the runtime can
 	/// pick the right .NET peer for a Java object.
 	/// </summary>
 	internal class __TypeRegistrations {
 
 		static string[] package_com_github_caldavel_imagewatcher_mappings;
+		static string[] package_com_github_ielse_imagewatcher_mappings;
 
 		public static void RegisterPackages ()
 		{
 			TypeManager.RegisterPackages (
-					new string[]{"com/github/caldavel/imagewatcher"},
-					new Converter<string, Type>[]{lookup_com_github_caldavel_imagewatcher_package}
+					new string[]{"com/github/caldavel/imagewatcher", "com/github/ielse/imagewatcher"},
+					new Converter<string, Type>[]{lookup_com_github_caldavel_imagewatcher_package, lookup_com_github_ielse_imagewatcher_package}
 			);
 		}
 
@@ -40,16 +41,25 @@ namespace Java.Interop {
 				// '/' nested managed types.
 				package_com_github_caldavel_imagewatcher_mappings = new string[] {
 					"com/github/caldavel/imagewatcher/BuildConfig:ImageWatcher.Xamarin.BuildConfig",
-					"com/github/caldavel/imagewatcher/ImageWatcher:ImageWatcher.Xamarin.ImageWatcher",
-					"com/github/caldavel/imagewatcher/ImageWatcher$DefaultIndexProvider:ImageWatcher.Xamarin.ImageWatcher/DefaultIndexProvider",
-					"com/github/caldavel/imagewatcher/ImageWatcher$DefaultLoadingUIProvider:ImageWatcher.Xamarin.ImageWatcher/DefaultLoadingUIProvider",
-					"com/github/caldavel/imagewatcher/ImageWatcher$ImagePagerAdapter:ImageWatcher.Xamarin.ImageWatcher/ImagePagerAdapter",
-					"com/github/caldavel/imagewatcher/ImageWatcherHelper:ImageWatcher.Xamarin.ImageWatcherHelper",
-					"com/github/caldavel/imagewatcher/ProgressView:ImageWatcher.Xamarin.ProgressView",
-					"com/github/caldavel/imagewatcher/ProgressView$MaterialProgressDrawable:ImageWatcher.Xamarin.ProgressView/MaterialProgressDrawable",
 				};
 			}
 			return Lookup (package_com_github_caldavel_imagewatcher_mappings, klass);
+		}
+
+		static Type lookup_com_github_ielse_imagewatcher_package (string klass)
+		{
+			if (package_com_github_ielse_imagewatcher_mappings == null) {
+				package_com_github_ielse_imagewatcher_mappings = new string[] {
+					"com/github/ielse/imagewatcher/ImageWatcher:ImageWatcher.Xamarin.ImageWatcher",
+					"com/github/ielse/imagewatcher/ImageWatcher$DefaultIndexProvider:ImageWatcher.Xamarin.ImageWatcher/DefaultIndexProvider",
+					"com/github/ielse/imagewatcher/ImageWatcher$DefaultLoadingUIProvider:ImageWatcher.Xamarin.ImageWatcher/DefaultLoadingUIProvider",
+					"com/github/ielse/imagewatcher/ImageWatcher$ImagePagerAdapter:ImageWatcher.Xamarin.ImageWatcher/ImagePagerAdapter",
+					"com/github/ielse/imagewatcher/ImageWatcherHelper:ImageWatcher.Xamarin.ImageWatcherHelper",
+					"com/github/ielse/imagewatcher/ProgressView:ImageWatcher.Xamarin.ProgressView",
+					"com/github/ielse/imagewatcher/ProgressView$MaterialProgressDrawable:ImageWatcher.Xamarin.ProgressView/MaterialProgressDrawable",
+				};
+			}
+			return Lookup (package_com_github_ielse_imagewatcher_mappings, klass);
 		}
 	}
 }
