@@ -40,27 +40,27 @@ namespace ImageWatcher.Xamarin {
 			new global::Android.Runtime.XAPeerMembers ("com/github/caldavel/imagewatcher/BuildConfig", typeof (BuildConfig));
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.github.caldavel.imagewatcher']/class[@name='BuildConfig']/field[@name='APPLICATION_ID']"
 		[Register ("APPLICATION_ID")]
-		public  const string ApplicationId = (string) "com.github.caldavel.imagewatcher";
+		public const string ApplicationId = "com.github.caldavel.imagewatcher";
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.github.caldavel.imagewatcher']/class[@name='BuildConfig']/field[@name='BUILD_TYPE']"
 		[Register ("BUILD_TYPE")]
-		public  const string BuildType = (string) "release";
+		public const string BuildType = "release";
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.github.caldavel.imagewatcher']/class[@name='BuildConfig']/field[@name='DEBUG']"
 		[Register ("DEBUG")]
-		public  const bool Debug = (bool) false;
+		public const bool Debug = false;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.github.caldavel.imagewatcher']/class[@name='BuildConfig']/field[@name='FLAVOR']"
 		[Register ("FLAVOR")]
-		public  const string Flavor = (string) "";
+		public const string Flavor = "";
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.github.caldavel.imagewatcher']/class[@name='BuildConfig']/field[@name='VERSION_CODE']"
 		[Register ("VERSION_CODE")]
-		public  const int VersionCode = (int) 6;
+		public const int VersionCode = 6;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.github.caldavel.imagewatcher']/class[@name='BuildConfig']/field[@name='VERSION_NAME']"
 		[Register ("VERSION_NAME")]
-		public  const string VersionName = (string) "1.1.3";
+		public const string VersionName = "1.1.3";
 
 		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.github.caldavel.imagewatcher']/class[@name='BuildConfig']/constructor[@name='BuildConfig' and count(parameter)=0]"
 		[Register (".ctor", "()V", "")]
