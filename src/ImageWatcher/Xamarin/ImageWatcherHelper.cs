@@ -139,7 +139,7 @@ namespace ImageWatcher.Xamarin {
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 			// A null provider is passed as a zero handle, which Java receives as null. That lets
 			// callers clear a previously set provider.
-			__args [0] = new JniArgumentValue (ip == null ? IntPtr.Zero : ((global::Java.Lang.Object) ip).Handle);
+			__args [0] = new JniArgumentValue (ip == null ? IntPtr.Zero : ip.Handle);
 			return global::Java.Lang.Object.GetObject<global::ImageWatcher.Xamarin.ImageWatcherHelper> (_members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args).Handle, JniHandleOwnership.TransferLocalRef);
 		}
 
@@ -163,7 +163,7 @@ namespace ImageWatcher.Xamarin {
 		{
 			const string __id = "setLoadingUIProvider.(Lcom/github/ielse/imagewatcher/ImageWatcher$LoadingUIProvider;)Lcom/github/ielse/imagewatcher/ImageWatcherHelper;";
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-			__args [0] = new JniArgumentValue (lp == null ? IntPtr.Zero : ((global::Java.Lang.Object) lp).Handle);
+			__args [0] = new JniArgumentValue (lp == null ? IntPtr.Zero : lp.Handle);
 			return global::Java.Lang.Object.GetObject<global::ImageWatcher.Xamarin.ImageWatcherHelper> (_members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args).Handle, JniHandleOwnership.TransferLocalRef);
 		}
 
@@ -187,7 +187,7 @@ namespace ImageWatcher.Xamarin {
 		{
 			const string __id = "setOnPictureLongPressListener.(Lcom/github/ielse/imagewatcher/ImageWatcher$OnPictureLongPressListener;)Lcom/github/ielse/imagewatcher/ImageWatcherHelper;";
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-			__args [0] = new JniArgumentValue (listener == null ? IntPtr.Zero : ((global::Java.Lang.Object) listener).Handle);
+			__args [0] = new JniArgumentValue (listener == null ? IntPtr.Zero : listener.Handle);
 			return global::Java.Lang.Object.GetObject<global::ImageWatcher.Xamarin.ImageWatcherHelper> (_members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args).Handle, JniHandleOwnership.TransferLocalRef);
 		}
 
@@ -211,7 +211,7 @@ namespace ImageWatcher.Xamarin {
 		{
 			const string __id = "setOnStateChangedListener.(Lcom/github/ielse/imagewatcher/ImageWatcher$OnStateChangedListener;)Lcom/github/ielse/imagewatcher/ImageWatcherHelper;";
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-			__args [0] = new JniArgumentValue (listener == null ? IntPtr.Zero : ((global::Java.Lang.Object) listener).Handle);
+			__args [0] = new JniArgumentValue (listener == null ? IntPtr.Zero : listener.Handle);
 			return global::Java.Lang.Object.GetObject<global::ImageWatcher.Xamarin.ImageWatcherHelper> (_members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args).Handle, JniHandleOwnership.TransferLocalRef);
 		}
 
@@ -270,8 +270,8 @@ namespace ImageWatcher.Xamarin {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [3];
 				// A null view or group is sent to Java as null. No check is made here, so Java's
 				// handling of null decides the outcome.
-				__args [0] = new JniArgumentValue ((i == null) ? IntPtr.Zero : ((global::Java.Lang.Object) i).Handle);
-				__args [1] = new JniArgumentValue ((imageGroupList == null) ? IntPtr.Zero : ((global::Java.Lang.Object) imageGroupList).Handle);
+				__args [0] = new JniArgumentValue ((i == null) ? IntPtr.Zero : i.Handle);
+				__args [1] = new JniArgumentValue ((imageGroupList == null) ? IntPtr.Zero : imageGroupList.Handle);
 				__args [2] = new JniArgumentValue (native_urlList);
 				_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
 			} finally {
@@ -325,8 +325,8 @@ namespace ImageWatcher.Xamarin {
 			// Java class itself. A null activity or loader reaches Java as null.
 			const string __id = "with.(Landroid/app/Activity;Lcom/github/ielse/imagewatcher/ImageWatcher$Loader;)Lcom/github/ielse/imagewatcher/ImageWatcherHelper;";
 			JniArgumentValue* __args = stackalloc JniArgumentValue [2];
-			__args [0] = new JniArgumentValue ((activity == null) ? IntPtr.Zero : ((global::Java.Lang.Object) activity).Handle);
-			__args [1] = new JniArgumentValue (l == null ? IntPtr.Zero : ((global::Java.Lang.Object) l).Handle);
+			__args [0] = new JniArgumentValue ((activity == null) ? IntPtr.Zero : activity.Handle);
+			__args [1] = new JniArgumentValue (l == null ? IntPtr.Zero : l.Handle);
 			return global::Java.Lang.Object.GetObject<global::ImageWatcher.Xamarin.ImageWatcherHelper> (_members.StaticMethods.InvokeObjectMethod (__id, __args).Handle, JniHandleOwnership.TransferLocalRef);
 		}
 		/// <summary>
